@@ -1,0 +1,16 @@
+using System;
+using System.Linq;
+
+namespace AverageWithLINQ
+{
+    class Program
+    {
+        static void Main(string[] args)
+        {
+            double[] d = { 5, 4, 6, 3, 7,1,  3, 9 };
+            double numAv = d.Average();
+            Console.WriteLine(numAv);
+            Console.ReadKey();
+        }
+    }
+}
