@@ -31,7 +31,7 @@ namespace ProgramTests
                 RedirectStandardInput = true,
                 RedirectStandardOutput = true
             };
-            start.Environment["TERM"] = "dumb";
+            start.Environment["TERM"] = "dumb"; // no keypad escape codes around the output
 
             using (var process = Process.Start(start))
             {
