@@ -7,8 +7,8 @@ namespace AverageWithLINQ
     {
         static void Main(string[] args)
         {
-            double[] d = { 5, 4, 6, 3, 7,1,  3, 9 };
-            double numAv = d.Average();
+            double[] numbers = { 5, 4, 6, 3, 7,1,  3, 9 };
+            double numAv = numbers.Average();
             Console.WriteLine(numAv);
             Console.ReadKey();
         }

@@ -7,9 +7,9 @@ namespace TextWithLessLengthWithLINQ
     {
         static void Main(string[] args)
         {
-            string[] s = new string[] { "ABC", "DEFGH", "Z" };
-			int minLength = s.Min(x => x.Length);
-			int maxLength = s.Max(x => x.Length);
+            string[] texts = new string[] { "ABC", "DEFGH", "Z" };
+			int minLength = texts.Min(x => x.Length);
+			int maxLength = texts.Max(x => x.Length);
             Console.WriteLine(minLength);
             Console.WriteLine(maxLength);
             Console.ReadKey();
